@@ -33,6 +33,7 @@ public class GasConsumptionDomainTests
     [Theory]
     [InlineData("C-01", "Boiler house", 0, null)]
     [InlineData("", "Boiler house", 0, "Code")]
+    [InlineData("C-012345678901234567890123456789012345678901234567890123456789012", "Boiler house", 0, "Code")]
     [InlineData("C-01", null, 0, "Name")]
     [InlineData("C-01", "Boiler house", GasConsumptionDbProperties.MaxLength_Text + 1, "Remark")]
     public void Account_rules_fail_on_the_member_that_breaks_them(string code, string name, int remarkLength, string failedMember)

@@ -10,7 +10,7 @@ public class GasConsumptionClient : FullAuditedAggregateRoot<Guid>, IMultiTenant
     public Guid? TenantId { get; protected set; }
 
     [Required]
-    [MaxLength(GasConsumptionDbProperties.MaxLength_Name)]
+    [MaxLength(GasConsumptionDbProperties.MaxLength_Code)]
     public string Code { get; set; }
 
     [Required]
